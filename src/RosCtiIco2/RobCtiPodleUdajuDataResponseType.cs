@@ -1,0 +1,26 @@
+namespace Evnelio.ISZRDemo.RosCtiIco2 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:rob:schemas:RobDotazyData:v1")]
+    public partial class RobCtiPodleUdajuDataResponseType : RobDotazyDataResponseType {
+        
+        private RobCtiPodleUdajuDataResponseTypeOsoba[] osobaField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Osoba", Order=0)]
+        public RobCtiPodleUdajuDataResponseTypeOsoba[] Osoba {
+            get {
+                return this.osobaField;
+            }
+            set {
+                this.osobaField = value;
+                this.RaisePropertyChanged("Osoba");
+            }
+        }
+    }
+}
